@@ -5,6 +5,9 @@ namespace Varwin.Types.TrashBin_13d02b1add34408fb53e6535dcf507e7
 	/// </summary>
 	public class TrashBinWrapper : global::Varwin.Wrapper
 	{
+		private readonly global::Varwin.Public.VarwinObjectDescriptor VarwinObjectDescriptor;
+		private readonly global::Varwin.Public.VarwinObject VarwinObject_0;
+		
 		public TrashBinWrapper(global::UnityEngine.GameObject gameObject) : base(gameObject)
 		{
 			VarwinObjectDescriptor = gameObject.GetComponent<global::Varwin.Public.VarwinObjectDescriptor>();
