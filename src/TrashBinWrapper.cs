@@ -6,44 +6,44 @@ namespace Varwin.Types.TrashBin_13d02b1add34408fb53e6535dcf507e7
 	public class TrashBinWrapper : global::Varwin.Wrapper
 	{
 		private readonly global::Varwin.Public.VarwinObjectDescriptor VarwinObjectDescriptor;
-		private readonly global::Varwin.Public.VarwinObject VarwinObject_0;
+		private readonly global::Varwin.Public.VarwinObject VarwinObject;
 		
 		public TrashBinWrapper(global::UnityEngine.GameObject gameObject) : base(gameObject)
 		{
 			VarwinObjectDescriptor = gameObject.GetComponent<global::Varwin.Public.VarwinObjectDescriptor>();
 			// Searches inactive children too (true), so the wrapper binds even when the object
 			// starts disabled; if no VarwinObject exists, every property below throws on access.
-			VarwinObject_0 = VarwinObjectDescriptor.GetComponentInChildren<global::Varwin.Public.VarwinObject>(true);
+			VarwinObject = VarwinObjectDescriptor.GetComponentInChildren<global::Varwin.Public.VarwinObject>(true);
 		}
 		
 		public bool IsObjectEnabled
 		{
-			get => VarwinObject_0.IsObjectEnabled;
-			set => VarwinObject_0.IsObjectEnabled = value;
+			get => VarwinObject.IsObjectEnabled;
+			set => VarwinObject.IsObjectEnabled = value;
 		}
 		
 		public bool IsObjectActive
 		{
-			get => VarwinObject_0.IsObjectActive;
-			set => VarwinObject_0.IsObjectActive = value;
+			get => VarwinObject.IsObjectActive;
+			set => VarwinObject.IsObjectActive = value;
 		}
 		
 		public bool GrabEnabled
 		{
-			get => VarwinObject_0.GrabEnabled;
-			set => VarwinObject_0.GrabEnabled = value;
+			get => VarwinObject.GrabEnabled;
+			set => VarwinObject.GrabEnabled = value;
 		}
 		
 		public bool UseEnabled
 		{
-			get => VarwinObject_0.UseEnabled;
-			set => VarwinObject_0.UseEnabled = value;
+			get => VarwinObject.UseEnabled;
+			set => VarwinObject.UseEnabled = value;
 		}
 		
 		public bool TouchEnabled
 		{
-			get => VarwinObject_0.TouchEnabled;
-			set => VarwinObject_0.TouchEnabled = value;
+			get => VarwinObject.TouchEnabled;
+			set => VarwinObject.TouchEnabled = value;
 		}
 	}
 }
